@@ -17,7 +17,7 @@ namespace LineMaker.Resources
             return Assembly.GetExecutingAssembly();
         }
 
-        protected override System.Collections.Generic.IEnumerable<IResManager> GetResManagers()
+        protected override IEnumerable<IResManager> GetResManagers()
         {
             // One manager per table: Pro, Lib, Flow, Mot.
             return new IResManager[] 
